@@ -17,9 +17,7 @@ public class CharacterSelectGUI : MonoBehaviour {
 		
 		for(int i = 0; i< characterSelectScript.CharactersAvailable.Length; i++){
 			// Buttons 75 tall on 100 px rows leave 25 px gaps; the third sits at y=200.
-			int _i = i * 100;						//make distance between buttons.
-
-			if( GUI.Button(new Rect(100, _i, 200, 75), "Character #" + (i+1)) ){
+			if( GUI.Button(new Rect(100, i * 100, 200, 75), "Character #" + (i+1)) ){
 
 				// Set before loading so the surviving object carries it into the level.
 				characterSelectScript.CharacterIndex = i;
